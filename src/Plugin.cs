@@ -27,7 +27,7 @@ namespace HalfEllipsoidEUFix
 
         [HarmonyPatch(typeof(HalfEllipsoidGeneratorUI), "SetMeta")]
         [HarmonyPrefix]
-        public static bool DatapadUI_Update(HalfEllipsoidGeneratorUI __instance, string meta)
+        public static bool HalfEllipsoidGeneratorUI_SetMeta(HalfEllipsoidGeneratorUI __instance, string meta)
         {
             // Values are comma-separated, so each number must itself use a dot.
             var parts = meta.Split(',');
